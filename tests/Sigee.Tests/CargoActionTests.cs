@@ -97,10 +97,8 @@ namespace Sigee.Tests
             string html = await Salvar(nome, "0", "1");
 
             Assert.Equal("Cargo salvo com sucesso.", Aviso(html));
-            Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM Cargo WHERE NomeCargo = @NomeCargo", nome));
-            Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT Ativo FROM Cargo WHERE NomeCargo = @NomeCargo", nome)));
-            Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT PossuiSupervisor FROM Cargo WHERE NomeCargo = @NomeCargo", nome)));
-            Assert.Equal(DateTime.Today, ((DateTime)Scalar("SELECT DataCadastro FROM Cargo WHERE NomeCargo = @NomeCargo", nome)).Date);
+            Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM Cargo WHERE NomeCargo = @NomeCargo " +
+                "AND Ativo = 0 AND PossuiSupervisor = 1 AND DATE(DataCadastro) = CURDATE()", nome));
         }
 
         [Fact]
