@@ -35,16 +35,11 @@ namespace Sigee.Tests
             return comando.ExecuteScalar();
         }
 
-        // The tag whose id is the given one, and the value of one of its attributes.
-        static string Attribute(string html, string id, string attribute)
+        // The tag of the control (its id may carry the master's prefix), and the value of one of its attributes.
+        static string Attribute(string html, string control, string attribute)
         {
-            string tag = Regex.Match(html, "<[^>]*id=\"" + id + "\"[^>]*>").Value;
+            string tag = Regex.Match(html, "<[^>]*id=\"(?:[^\"]*_)?" + control + "\"[^>]*>").Value;
             return WebUtility.HtmlDecode(Regex.Match(tag, attribute + "=\"([^\"]*)\"").Groups[1].Value);
-        }
-
-        static string IdOf(string html, string control)
-        {
-            return Regex.Match(html, "id=\"((?:[^\"]*_)?" + control + ")\"").Groups[1].Value;
         }
 
         // Posts the form as a browser does, after a GET for the cookie, view state and field names.
@@ -57,9 +52,9 @@ namespace Sigee.Tests
                 ["__VIEWSTATE"] = Attribute(html, "__VIEWSTATE", "value"),
                 ["__EVENTVALIDATION"] = Attribute(html, "__EVENTVALIDATION", "value"),
                 [Attribute(html, "txtNomeCargo", "name")] = nome,
-                [Attribute(html, IdOf(html, "ddlCargoAtivo"), "name")] = ativo,
-                [Attribute(html, IdOf(html, "dddPossuiSupervisor"), "name")] = possuiSupervisor,
-                [Attribute(html, IdOf(html, "btnSalvar"), "name")] = "Salvar",
+                [Attribute(html, "ddlCargoAtivo", "name")] = ativo,
+                [Attribute(html, "dddPossuiSupervisor", "name")] = possuiSupervisor,
+                [Attribute(html, "btnSalvar", "name")] = "Salvar",
             };
             HttpResponseMessage resposta = await client.PostAsync(Url, new FormUrlEncodedContent(campos));
             Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
@@ -83,9 +78,8 @@ namespace Sigee.Tests
             Assert.Equal("text", Attribute(html, "txtNomeCargo", "type"));
             foreach (string lista in new[] { "ddlCargoAtivo", "dddPossuiSupervisor" })
                 Assert.Matches("<select[^>]*" + lista + "[^>]*>\\s*<option value=\"1\">Sim</option>\\s*<option value=\"0\">N&#227;o</option>", html);
-            string data = IdOf(html, "txtDataCadastro");
-            Assert.Equal(DateTime.Today.ToString("dd/MM/yyyy"), Attribute(html, data, "value"));
-            Assert.Equal("disabled", Attribute(html, data, "disabled"));
+            Assert.Equal(DateTime.Today.ToString("dd/MM/yyyy"), Attribute(html, "txtDataCadastro", "value"));
+            Assert.Equal("disabled", Attribute(html, "txtDataCadastro", "disabled"));
             Assert.DoesNotContain("lblAviso", html);
         }
 
